@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public partial class player_speedboost : MonoBehaviour
+{
+    // Kun pelaaja astuu powerupin sisään
+    void OnTriggerEnter()
+    {
+        player.speed_Buff();
+    }
+
+    // Kun pelaaja poistuu powerupista
+    void OnTriggerExit()
+    {
+        player.speed_Debuff();
+    }
+}
