@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class Camera_Follow : MonoBehaviour
 {
+    public Transform player;
     int offset_y = 20;
     int offset_z = -10;
 

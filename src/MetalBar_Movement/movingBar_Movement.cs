@@ -3,6 +3,7 @@ using UnityEngine;
 public partial class movingBar_Movement : MonoBehaviour
 {
     bool reachedLeft = true;
+    bool reachedRight = false;
     int movementSpeed = 20;
     int boundariesLeft = 40;
     int boundariesRight = 60;

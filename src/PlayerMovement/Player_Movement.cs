@@ -6,6 +6,7 @@ public partial class Player_Movement : MonoBehaviour
     int sidewaysForce = 100;
     float gravityMultiplier = 3.0f;
     int speedBuff = 250;
+    public Rigidbody rb;
 
     // Ottaa powerupin käyttöä varten
     public void speed_Buff()

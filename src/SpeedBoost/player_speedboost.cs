@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class player_speedboost : MonoBehaviour
 {
+    public Player_Movement player;
+
     // Kun pelaaja astuu powerupin sisään
     void OnTriggerEnter()
     {

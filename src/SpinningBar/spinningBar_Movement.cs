@@ -2,7 +2,9 @@ using UnityEngine;
 
 public partial class spinningBar_Movement : MonoBehaviour
 {
+    int rotationSpeedX = 0;
     int rotationSpeedY = 45;
+    int rotationSpeedZ = 0;
 
     // Pyörimisnopeuden määritys
     void FixedUpdate()
