@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class movingBar_Movement : MonoBehaviour
+public class movingBar_Movement : MonoBehaviour
 {
     bool reachedLeft = true;
     bool reachedRight = false;

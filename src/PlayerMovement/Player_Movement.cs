@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Player_Movement : MonoBehaviour
+public class Player_Movement : MonoBehaviour
 {
     int forwardForce = 100;
     int sidewaysForce = 100;

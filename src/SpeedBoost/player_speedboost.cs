@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class player_speedboost : MonoBehaviour
+public class player_speedboost : MonoBehaviour
 {
     public Player_Movement player;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class spinningBar_Movement : MonoBehaviour
+public class spinningBar_Movement : MonoBehaviour
 {
     int rotationSpeedX = 0;
     int rotationSpeedY = 45;
